@@ -1,0 +1,42 @@
+using MoreTerra.Structures.TerraInfo;
+using Xunit;
+
+namespace Tests
+{
+    public class InfoTests
+    {
+        [Fact]
+        public void CraftingSpotTakesTileSetsWithNoSetup()
+        {
+            var spot = new CraftingSpotInfo();
+            spot.tileSets.Add("Anvil");
+            spot.tileSets.Add("Mythril Anvil");
+            Assert.Equal(new[] { "Anvil", "Mythril Anvil" }, spot.tileSets);
+            Assert.Equal("", spot.name);
+            Assert.Equal("", spot.type);
+        }
+
+        [Fact]
+        public void RecipeHoldsMaterialsAndNoSpotUntilAssigned()
+        {
+            var recipe = new RecipeInfo();
+            recipe.materials["Wood"] = 10;
+            recipe.materials["Gel"] = 2;
+            Assert.Equal(10, recipe.materials["Wood"]);
+            Assert.Equal(2, recipe.materials["Gel"]);
+            Assert.Null(recipe.craftingSpot);
+        }
+
+        [Fact]
+        public void UnsetNumbersStayZero()
+        {
+            var item = new ItemTypeInfo { name = "Torch" };
+            Assert.Equal("Torch", item.name);
+            Assert.Equal(0, item.defaultSize);
+            var recolor = new RecolorInfo { tintR = 0.5f, tintB = 1f };
+            Assert.Equal(0.5f, recolor.tintR);
+            Assert.Equal(0f, recolor.tintG);
+            Assert.Equal(1f, recolor.tintB);
+        }
+    }
+}
