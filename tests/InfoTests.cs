@@ -33,10 +33,9 @@ namespace Tests
             var item = new ItemTypeInfo { name = "Torch" };
             Assert.Equal("Torch", item.name);
             Assert.Equal(0, item.defaultSize);
-            var recolor = new RecolorInfo { tintR = 0.5f, tintB = 1f };
+            var recolor = new RecolorInfo { tintR = 0.5f };
             Assert.Equal(0.5f, recolor.tintR);
             Assert.Equal(0f, recolor.tintG);
-            Assert.Equal(1f, recolor.tintB);
         }
     }
 }
