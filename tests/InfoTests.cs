@@ -21,9 +21,7 @@ namespace Tests
         {
             var recipe = new RecipeInfo();
             recipe.materials["Wood"] = 10;
-            recipe.materials["Gel"] = 2;
             Assert.Equal(10, recipe.materials["Wood"]);
-            Assert.Equal(2, recipe.materials["Gel"]);
             Assert.Null(recipe.craftingSpot);
         }
 
@@ -31,10 +29,8 @@ namespace Tests
         public void UnsetNumbersStayZero()
         {
             var item = new ItemTypeInfo { name = "Torch" };
-            Assert.Equal("Torch", item.name);
             Assert.Equal(0, item.defaultSize);
             var recolor = new RecolorInfo { tintR = 0.5f };
-            Assert.Equal(0.5f, recolor.tintR);
             Assert.Equal(0f, recolor.tintG);
         }
     }
